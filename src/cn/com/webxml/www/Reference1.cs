@@ -10,7 +10,29 @@ namespace Pinyin.cn.com.webxml.www {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class getSupportCityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getSupportCityCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
     public delegate void getSupportDataSetCompletedEventHandler(object sender, getSupportDataSetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class getSupportDataSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getSupportDataSetCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
@@ -18,5 +40,27 @@ namespace Pinyin.cn.com.webxml.www {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class getWeatherbyCityNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getWeatherbyCityNameCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
     public delegate void getWeatherbyCityNameProCompletedEventHandler(object sender, getWeatherbyCityNameProCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.8670")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class getWeatherbyCityNameProCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getWeatherbyCityNameProCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }
