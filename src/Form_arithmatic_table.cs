@@ -196,9 +196,8 @@ namespace Pinyin
             Color clr1 = Color.Brown;
             
 
-            // After the first pass the inner loop leaves num2 at 11, so from then on this test is
-            // num1 < 12; on the first pass it is 0 < 1.
-            for (num1 = 0; num1 < num2 + 1; num1++)
+            // num1 runs over the table's 11 columns, 0 to 10.
+            for (num1 = 0; num1 < 11; num1++)
             {
                 // Subtraction reads every num2 from 0 to 10. The other signs start at num1, so
                 // only pairs with num1 <= num2 are read, the same cells MyDrawTable draws.
