@@ -12,11 +12,9 @@ namespace System.Management
         public SelectQuery(string className, string condition, string[] selectedProperties)
         {
             ClassName = className;
-            SelectedProperties = selectedProperties;
         }
 
         public string ClassName { get; private set; }
-        public string[] SelectedProperties { get; private set; }
     }
 
     public class ManagementObjectSearcher
@@ -28,9 +26,9 @@ namespace System.Management
             List<ManagementBaseObject> objects = new List<ManagementBaseObject>();
             if (string.Equals(Query.ClassName, "Win32_DiskDrive", StringComparison.OrdinalIgnoreCase))
             {
-                Dictionary<string, object> disk = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-                disk["Signature"] = Convert.ToUInt32(File.ReadAllText("/etc/machine-id").Substring(0, 8), 16);
-                objects.Add(new ManagementBaseObject(disk, Query.SelectedProperties));
+                ManagementBaseObject disk = new ManagementBaseObject();
+                disk.Properties["Signature"] = new PropertyData(Convert.ToUInt32(File.ReadAllText("/etc/machine-id").Substring(0, 8), 16));
+                objects.Add(disk);
             }
             return new ManagementObjectCollection(objects);
         }
@@ -77,13 +75,8 @@ namespace System.Management
         // WMI property names are not case-sensitive.
         public readonly Dictionary<string, PropertyData> Properties = new Dictionary<string, PropertyData>(StringComparer.OrdinalIgnoreCase);
 
-        internal ManagementBaseObject(Dictionary<string, object> values, string[] selectedProperties)
+        internal ManagementBaseObject()
         {
-            foreach (string name in selectedProperties)
-            {
-                if (values.ContainsKey(name))
-                    Properties[name] = new PropertyData(values[name]);
-            }
         }
     }
 
