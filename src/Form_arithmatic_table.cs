@@ -112,6 +112,8 @@ namespace Pinyin
             j = nTableY + num2 * h;
 
             g.DrawString(str, font, brush, i, j);
+            font.Dispose();
+            brush.Dispose();
 
         }     
 
@@ -145,11 +147,11 @@ namespace Pinyin
         private Thread thread_landu;
         private void button_read_Click(object sender, EventArgs e)
         {
-            // While a reading thread has run, each click toggles it between suspended and running.
-            // Otherwise a new reading thread starts.
-            if (g_bThreadReadAll == true)
+            // While the reading thread is alive, each click toggles it between suspended (or asked to
+            // suspend during its sleep) and running. Otherwise a new reading thread starts.
+            if (thread_landu != null && thread_landu.IsAlive)
             {
-                if (thread_landu.ThreadState == ThreadState.Suspended)
+                if ((thread_landu.ThreadState & (ThreadState.Suspended | ThreadState.SuspendRequested)) != 0)
                 {
                     try
                     {
@@ -255,6 +257,9 @@ namespace Pinyin
             try
             {
                 // If reading never started, thread_landu is null and the exception is swallowed.
+                // A paused thread is resumed first, as Abort can't end a suspended thread.
+                if ((thread_landu.ThreadState & (ThreadState.Suspended | ThreadState.SuspendRequested)) != 0)
+                    thread_landu.Resume();
                 thread_landu.Abort();
             }
             catch { }
