@@ -249,6 +249,7 @@ namespace Pinyin
         {
             System.Speech.Synthesis.SpeechSynthesizer ss = new System.Speech.Synthesis.SpeechSynthesizer();
             ss.Rate = rate;//rate参数改变语速
+            ss.SpeakCompleted += delegate { ss.Dispose(); };//说完后释放
             ss.SpeakAsync(text);
         }
 

@@ -36,6 +36,7 @@ namespace Pinyin
             {
                 SpeechSynthesizer spe = new SpeechSynthesizer();
                 spe.Rate = -2;
+                spe.SpeakCompleted += delegate { spe.Dispose(); };
                 spe.SpeakAsync("未注册，注册后开放");
                 MessageBox.Show("未注册，注册后开放");
                 return;

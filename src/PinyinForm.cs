@@ -75,6 +75,8 @@ namespace Pinyin
             spe = new SpeechSynthesizer();
             //设置语速
             spe.Rate = rate;
+            //说完后释放发声器
+            spe.SpeakCompleted += delegate { spe.Dispose(); };
             //异步发声
             spe.SpeakAsync(text);
         }
@@ -98,6 +100,8 @@ namespace Pinyin
             spe = new SpeechSynthesizer();
             //设置语速
             spe.Rate = -2;
+            //说完后释放发声器
+            spe.SpeakCompleted += delegate { spe.Dispose(); };
             //异步发声
             spe.SpeakAsync(str);
         }
