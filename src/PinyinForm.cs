@@ -552,10 +552,10 @@ namespace Pinyin
         private bool g_bThreadReadAll = false;
         private void bt_readall_Click(object sender, EventArgs e)
         {
-            //正在朗读时，按键切换暂停和继续
-            if (g_bThreadReadAll)
+            //朗读线程还在时，按键切换暂停（含睡眠中请求的暂停）和继续
+            if (thread_landu != null && thread_landu.IsAlive)
             {
-                if (thread_landu.ThreadState == ThreadState.Suspended)
+                if ((thread_landu.ThreadState & (ThreadState.Suspended | ThreadState.SuspendRequested)) != 0)
                 {
                     try
                     {
@@ -577,6 +577,8 @@ namespace Pinyin
             try
             {
                 thread_landu = new Thread(new ThreadStart(MyPinyinReadAll));
+                //后台线程：暂停时关闭窗口，程序也能退出
+                thread_landu.IsBackground = true;
                 thread_landu.Start();
             }
             catch { }
@@ -607,17 +609,23 @@ namespace Pinyin
                 {
                     if (c is Button && ((Button)c).Text == list[j])
                     {
-                        //颜色反转
-                        c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
-                        c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        //颜色反转（控件只在界面线程里改）
+                        Invoke((MethodInvoker)delegate
+                        {
+                            c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
+                            c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        });
 
                         MySoundPlayer(list[j] + ".WAV");
                         //字母发音的停顿
                         Thread.Sleep(800);
 
                         //颜色还原
-                        c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
-                        c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        Invoke((MethodInvoker)delegate
+                        {
+                            c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
+                            c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        });
                     }
                 }
             }
@@ -631,9 +639,12 @@ namespace Pinyin
                 {
                     if (c is Button && ((Button)c).Text == list[j])
                     {
-                        //颜色反转
-                        c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
-                        c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        //颜色反转（控件只在界面线程里改）
+                        Invoke((MethodInvoker)delegate
+                        {
+                            c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
+                            c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        });
 
                         //发音特殊处理，因为标准音处理不来
                         if (list[j] == "in")
@@ -645,8 +656,11 @@ namespace Pinyin
                         Thread.Sleep(1500);
 
                         //颜色还原
-                        c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
-                        c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        Invoke((MethodInvoker)delegate
+                        {
+                            c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
+                            c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        });
                     }
                 }
             }
@@ -660,9 +674,12 @@ namespace Pinyin
                 {
                     if (c is Button && ((Button)c).Text == list[j])
                     {
-                        //颜色反转
-                        c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
-                        c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        //颜色反转（控件只在界面线程里改）
+                        Invoke((MethodInvoker)delegate
+                        {
+                            c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
+                            c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        });
 
                         //整体认读音节按对应的发音播放
                         if (arr4[j] == "in")
@@ -674,8 +691,11 @@ namespace Pinyin
                         Thread.Sleep(1500);
 
                         //颜色还原
-                        c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
-                        c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        Invoke((MethodInvoker)delegate
+                        {
+                            c.BackColor = Color.FromArgb(c.BackColor.R ^ 255, c.BackColor.G ^ 255, c.BackColor.B ^ 255);
+                            c.ForeColor = Color.FromArgb(c.ForeColor.R ^ 255, c.ForeColor.G ^ 255, c.ForeColor.B ^ 255);
+                        });
                     }
                 }
             }

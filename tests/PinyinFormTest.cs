@@ -69,15 +69,19 @@ namespace Pinyin.Tests
         {
             PinyinForm form = MyShowMain();
             Button b = Get<Button>(form, "bt_b");
+            int nColorThread = 0;
+            b.BackColorChanged += delegate { nColorThread = Thread.CurrentThread.ManagedThreadId; };
 
             Click(form, "bt_readall");
             Assert.IsTrue(WaitFor(() => b.BackColor == Color.FromArgb(0, 127, 255), 1000));
+            Assert.AreEqual(Thread.CurrentThread.ManagedThreadId, nColorThread); //按钮颜色只在界面线程里改
             Click(form, "bt_readall");
             Thread.Sleep(1500);
             Thread thread = Get<Thread>(form, "thread_landu");
             try
             {
                 Assert.AreEqual(Color.FromArgb(0, 127, 255), b.BackColor);
+                Assert.IsTrue(thread.IsBackground); //暂停着关掉窗口，朗读线程也不拖住程序
             }
             finally
             {
