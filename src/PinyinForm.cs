@@ -710,6 +710,7 @@ namespace Pinyin
         private int g_nAskCal = 0;
         private int g_nRightCount = 0;     //答对个数 
         private bool g_bThreadwait = true;
+        private Random g_random = new Random(); //共用一个随机数发生器：同一时刻新建的发生器种子相同，抽出的题目也相同
 
         //检测发音的听写测试组
         private void MyAskSend()
@@ -722,7 +723,7 @@ namespace Pinyin
 
             string strFirst = "", strSecond = "", strThird = "", strResult = "";
 
-            Random r = new Random();
+            Random r = g_random;
             int num = r.Next(3);
 
             while (true)
@@ -753,97 +754,106 @@ namespace Pinyin
                 if (MyPinyinToHanzi(strResult) != "")
                 {
                     int nn = 0;
-                    //检查是否题目重复
-                    for (; nn < listBox_result.Items.Count; nn++)     
+                    //检查是否题目重复（在界面线程里读列表；整题“汉字+拼音+空格”相同才算重复）
+                    Invoke((MethodInvoker)delegate
                     {
-                        if (listBox_result.Items[nn].ToString().Contains(strResult))
-                            break;
-                    }
+                        for (; nn < listBox_result.Items.Count; nn++)     
+                        {
+                            if (listBox_result.Items[nn].ToString().Contains(MyPinyinToHanzi(strResult) + strResult + " "))
+                                break;
+                        }
+                    });
 
                     if (nn == listBox_result.Items.Count)
                         break;
                 }
             }
 
-            richTextBox_ask.Text = "";
-            richTextBox_ask.SelectionColor = Color.DarkBlue;
-            richTextBox_ask.AppendText(MyPinyinToHanzi(strResult));
-
-            if (System.Linq.Enumerable.Contains(arr5, strResult))
-            {
-                //匹配控件搜索
-                foreach (Control c in Controls)
-                {
-                    if (c is Button)
-                    {
-                        Button bt = (Button)c;
-                        if (bt.Text == strResult)
-                        {
-                            richTextBox_ask.SelectionBackColor = bt.BackColor;
-                            if (comboBox_modehanzipinyin.Text == "听力测试")
-                                richTextBox_ask.SelectionColor = bt.BackColor;
-                            else
-                                richTextBox_ask.SelectionColor = bt.ForeColor;
-                            richTextBox_ask.AppendText(strResult);
-                        }
-                    }
-                }
-            }
-            else
-            {
-                foreach (Control c in Controls)
-                {
-                    if (c is Button)
-                    {
-                        Button bt = (Button)c;
-                        if (bt.Text == strFirst)
-                        {
-                            richTextBox_ask.SelectionBackColor = bt.BackColor;
-                            if(comboBox_modehanzipinyin.Text=="听力测试")
-                                richTextBox_ask.SelectionColor = bt.BackColor;
-                            else
-                                richTextBox_ask.SelectionColor = bt.ForeColor;
-                            richTextBox_ask.AppendText(strFirst);
-                        }
-                    }
-                }
-
-                foreach (Control c in Controls)
-                {
-                    if (c is Button)
-                    {
-                        Button bt = (Button)c;
-                        if (bt.Text == strSecond)
-                        {
-                            richTextBox_ask.SelectionBackColor = bt.BackColor;
-                            if (comboBox_modehanzipinyin.Text == "听力测试")
-                                richTextBox_ask.SelectionColor = bt.BackColor;
-                            else
-                                richTextBox_ask.SelectionColor = bt.ForeColor;
-                            richTextBox_ask.AppendText(strSecond);
-                        }
-                    }
-                }
-
-                foreach (Control c in Controls)
-                {
-                    if (c is Button)
-                    {
-                        Button bt = (Button)c;
-                        if (bt.Text == strThird)
-                        {
-                            richTextBox_ask.SelectionBackColor = bt.BackColor;
-                            if (comboBox_modehanzipinyin.Text == "听力测试")
-                                richTextBox_ask.SelectionColor = bt.BackColor;
-                            else
-                                richTextBox_ask.SelectionColor = bt.ForeColor;
-                            richTextBox_ask.AppendText(strThird);
-                        }
-                    }
-                }
-            }
-
+            //v和ue按按钮上的ü、üe显示和发音
+            if (strSecond == "v") strSecond = "ü";
             if (strThird == "ue") strThird = "üe";
+
+            //在界面线程里显示题目
+            Invoke((MethodInvoker)delegate
+            {
+                richTextBox_ask.Text = "";
+                richTextBox_ask.SelectionColor = Color.DarkBlue;
+                richTextBox_ask.AppendText(MyPinyinToHanzi(strResult));
+
+                if (System.Linq.Enumerable.Contains(arr5, strResult))
+                {
+                    //匹配控件搜索
+                    foreach (Control c in Controls)
+                    {
+                        if (c is Button)
+                        {
+                            Button bt = (Button)c;
+                            if (bt.Text == strResult)
+                            {
+                                richTextBox_ask.SelectionBackColor = bt.BackColor;
+                                if (comboBox_modehanzipinyin.Text == "听力测试")
+                                    richTextBox_ask.SelectionColor = bt.BackColor;
+                                else
+                                    richTextBox_ask.SelectionColor = bt.ForeColor;
+                                richTextBox_ask.AppendText(strResult);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    foreach (Control c in Controls)
+                    {
+                        if (c is Button)
+                        {
+                            Button bt = (Button)c;
+                            if (bt.Text == strFirst)
+                            {
+                                richTextBox_ask.SelectionBackColor = bt.BackColor;
+                                if(comboBox_modehanzipinyin.Text=="听力测试")
+                                    richTextBox_ask.SelectionColor = bt.BackColor;
+                                else
+                                    richTextBox_ask.SelectionColor = bt.ForeColor;
+                                richTextBox_ask.AppendText(strFirst);
+                            }
+                        }
+                    }
+
+                    foreach (Control c in Controls)
+                    {
+                        if (c is Button)
+                        {
+                            Button bt = (Button)c;
+                            if (bt.Text == strSecond)
+                            {
+                                richTextBox_ask.SelectionBackColor = bt.BackColor;
+                                if (comboBox_modehanzipinyin.Text == "听力测试")
+                                    richTextBox_ask.SelectionColor = bt.BackColor;
+                                else
+                                    richTextBox_ask.SelectionColor = bt.ForeColor;
+                                richTextBox_ask.AppendText(strSecond);
+                            }
+                        }
+                    }
+
+                    foreach (Control c in Controls)
+                    {
+                        if (c is Button)
+                        {
+                            Button bt = (Button)c;
+                            if (bt.Text == strThird)
+                            {
+                                richTextBox_ask.SelectionBackColor = bt.BackColor;
+                                if (comboBox_modehanzipinyin.Text == "听力测试")
+                                    richTextBox_ask.SelectionColor = bt.BackColor;
+                                else
+                                    richTextBox_ask.SelectionColor = bt.ForeColor;
+                                richTextBox_ask.AppendText(strThird);
+                            }
+                        }
+                    }
+                }
+            });
 
             switch (num)
             {
@@ -965,7 +975,7 @@ namespace Pinyin
 
         public string MyGetRandom(string[] arr)
         {
-            Random r = new Random();
+            Random r = g_random;
             int num = r.Next(arr.Length);
             return arr[num];
         }
@@ -1007,7 +1017,9 @@ namespace Pinyin
         {
             ListBox lb = sender as ListBox;
 
-            lb.Font = new Font(this.Font.FontFamily, 12f);
+            //字体已对时不再新建，免得每次绘制都分配一个不释放的字体
+            if (lb.Font.Name != this.Font.Name || lb.Font.Size != 12f)
+                lb.Font = new Font(this.Font.FontFamily, 12f);
             Brush rb = Brushes.DarkGreen;
             Brush eb = Brushes.Red;
             Brush ob = Brushes.Blue;
