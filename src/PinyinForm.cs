@@ -109,12 +109,10 @@ namespace Pinyin
         private void MySoundPlayer(string soundpath)
         {
             //声音事先做成资源文件，资源名与声音名一致
-            string strSoundFileName = soundpath;
-
-            strSoundFileName = soundpath.Replace(".WAV", "");
+            string strSoundFileName = soundpath.Replace(".WAV", "");
 
             System.Media.SoundPlayer player = new System.Media.SoundPlayer(
-             (System.IO.Stream)Properties.Resources.ResourceManager.GetStream(strSoundFileName));
+             Properties.Resources.ResourceManager.GetStream(strSoundFileName));
 
             player.Play();
         }
