@@ -721,8 +721,7 @@ namespace Pinyin
 
             string strFirst = "", strSecond = "", strThird = "", strResult = "";
 
-            Random r = g_random;
-            int num = r.Next(3);
+            int num = g_random.Next(3);
 
             while (true)
             {
@@ -973,8 +972,7 @@ namespace Pinyin
 
         public string MyGetRandom(string[] arr)
         {
-            Random r = g_random;
-            int num = r.Next(arr.Length);
+            int num = g_random.Next(arr.Length);
             return arr[num];
         }
 
