@@ -777,7 +777,7 @@ namespace Pinyin
                 richTextBox_ask.SelectionColor = Color.DarkBlue;
                 richTextBox_ask.AppendText(MyPinyinToHanzi(strResult));
 
-                if (System.Linq.Enumerable.Contains(arr5, strResult))
+                if (arr5.Contains(strResult))
                 {
                     //匹配控件搜索
                     foreach (Control c in Controls)
