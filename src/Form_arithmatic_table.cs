@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-#pragma warning disable 0105
 using System.Windows.Forms;
 using System.Threading;
 using System.Media;
