@@ -94,7 +94,6 @@ namespace Pinyin
      
         private void MyDrawCalSingle(int nTableX,int nTableY, int num1,int num2, string strSignal, Color clr, Graphics g)
         {
-            int x = 0;
             int w = 75;
             int h = 20;
             int i = 0;
